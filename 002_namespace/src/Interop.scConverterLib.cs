@@ -5,6 +5,7 @@ namespace scConverterLib
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
     
     
     /// <summary>
