@@ -6,13 +6,15 @@ using Xunit;
 
 public class ScConformTests
 {
+    // tests/bin/<configuration>/net10.0/: the program is built in the same configuration.
     static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", ".."));
+    static readonly string Configuration = Path.GetFileName(Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..")));
+    static readonly string Program = Path.Combine(Root, "001_vc6", "src", "dotnet", "vc6", "bin", Configuration, "net48", "scConform.exe");
 
     static string Run(params string[] args)
     {
-        string configuration = Path.GetFileName(Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..")));
         var start = new ProcessStartInfo("mono") { RedirectStandardOutput = true, RedirectStandardError = true };
-        start.ArgumentList.Add(Path.Combine(Root, "001_vc6", "src", "dotnet", "vc6", "bin", configuration, "net48", "scConform.exe"));
+        start.ArgumentList.Add(Program);
         foreach (string arg in args)
             start.ArgumentList.Add(arg);
         start.Environment["LD_LIBRARY_PATH"] = Path.Combine(Root, "stubs");
