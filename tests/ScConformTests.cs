@@ -9,7 +9,7 @@ public class ScConformTests
     // tests/bin/<configuration>/net10.0/: the program is built in the same configuration.
     static readonly string Root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", ".."));
     static readonly string Configuration = Path.GetFileName(Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..")));
-    static readonly string Program = Path.Combine(Root, "001_vc6", "src", "dotnet", "vc6", "bin", Configuration, "net48", "scConform.exe");
+    static readonly string Program = Path.Combine(Root, "scConform", "bin", Configuration, "net48", "scConform.exe");
 
     static string Run(params string[] args)
     {
