@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace scConverterLib
 {
 	[ComImport]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("987D125B-A7E2-4207-B2F5-B2CD744C6CE9")]
 	public interface IConverter
 	{
